@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class level2 : MonoBehaviour
+{
+	public float speed;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class level28 : MonoBehaviour
+{
+	public float speed;
+}
