@@ -2,11 +2,11 @@
 using System;
 using UnityEngine;
 
-gameController gm=new GameObject("gameController").AddComponent<gameController>();
-new GameObject("UIController").AddComponent<UIController>().gm=gm;
+gameController gm=new GameObject().AddComponent<gameController>();
+new GameObject().AddComponent<UIController>().gm=gm;
 foreach(string arg in args){
 	int level=int.Parse(arg);
-	gm.levelPre=new GameObject("level"+(level+1));
+	gm.levelPre=new GameObject();
 	if(level==1){
 		gm.levelPre.AddComponent<level2>().speed=3;
 	}

@@ -10,8 +10,8 @@ public class DateTests
 	}
 	[Fact]
 	public void PromptTextLowersTheCurrentLevelsSpeed(){
-		gameController gm=new GameObject("gameController").AddComponent<gameController>();
-		gm.levelPre=new GameObject("level");
+		gameController gm=new GameObject().AddComponent<gameController>();
+		gm.levelPre=new GameObject();
 		level2 l2=gm.levelPre.AddComponent<level2>();
 		level28 l28=gm.levelPre.AddComponent<level28>();
 		l2.speed=3;
@@ -24,8 +24,8 @@ public class DateTests
 	}
 	[Fact]
 	public void FailTextFollowsIsMOrIsEmpty(){
-		UIController ui=new GameObject("UIController").AddComponent<UIController>();
-		ui.gm=new GameObject("gameController").AddComponent<gameController>();
+		UIController ui=new GameObject().AddComponent<UIController>();
+		ui.gm=new GameObject().AddComponent<gameController>();
 		ui.gm.isM=true;
 		Assert.Equal("从此皇帝被训练成了猴子，再也不懂人世间的人情冷暖",Date.FailText(7));
 		ui.gm.isM=false;

@@ -9,11 +9,7 @@ namespace UnityEngine
 	}
 	public class GameObject
 	{
-		public string name;
 		List<MonoBehaviour> components=new List<MonoBehaviour>();
-		public GameObject(string name){
-			this.name=name;
-		}
 		public T AddComponent<T>() where T : MonoBehaviour, new(){
 			T component=new T();
 			components.Add(component);
